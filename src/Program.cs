@@ -25,12 +25,12 @@ namespace Chapter07_01
 
             for (int i = 0; i < arrayOne.Length; i++)
             {
-                arrayOne[i] = (int)pr1[i];
+                arrayOne[i] = pr1[i];
             }
 
             for (int i = 0; i < arrayTwo.Length; i++)
             {
-                arrayTwo[i] = (int)pr2[i];
+                arrayTwo[i] = pr2[i];
             }
 
             Array.Sort(arrayOne);
